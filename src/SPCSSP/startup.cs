@@ -14,9 +14,8 @@ namespace SPCSSP
         static void Main(string[] args)
         {
             
-            frmMain form = new frmMain();
             // Blocks until the main form closes.
-            Application.Run(form);  
+            Application.Run(new frmMain());
         }
     }
 
