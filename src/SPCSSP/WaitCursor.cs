@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace SPCSSP{
 
 	/// <summary>
-	/// Displays a WaitCursor while the object is in scope and resets it to the default
-	/// upon destruction.
+	/// Displays a WaitCursor while the object is in scope and restores the cursor it found
+	/// when disposed.
 	/// </summary>
 	public sealed class WaitCursor : IDisposable
 	{
